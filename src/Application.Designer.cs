@@ -17,6 +17,8 @@ namespace iPack_Builder_v2._0.My {
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         protected override void OnCreateMainForm() {
             this.MainForm = new global::System.Windows.Forms.Form();
+            this.MainForm.Icon = global::iPack_Builder_v2._0.My.Resources.Resources.Icon;
+            this.MainForm.BackgroundImage = global::iPack_Builder_v2._0.My.Resources.Resources.background_iPack_builder;
         }
     }
     

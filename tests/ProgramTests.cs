@@ -1,4 +1,7 @@
 using System;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
 using System.Threading;
 using Xunit;
 
@@ -29,6 +32,21 @@ namespace iPack_Builder_v2._0.Tests {
             Assert.True(thread.Join(TimeSpan.FromSeconds(60)), "the program did not end when its main window closed");
             Assert.Null(failure);
             Assert.True(saved);
+        }
+        
+        [Fact]
+        public void EveryResourceComesBackAsItsType() {
+            var properties = typeof(My.Resources.Resources).GetProperties(BindingFlags.Public | BindingFlags.Static)
+                .Where(p => p.PropertyType == typeof(Bitmap) || p.PropertyType == typeof(Icon) || p.PropertyType == typeof(byte[]))
+                .ToList();
+            Assert.Equal(84, properties.Count);
+            foreach (var property in properties) {
+                var value = property.GetValue(null);
+                Assert.IsType(property.PropertyType, value);
+                if (value is byte[] bytes) {
+                    Assert.NotEmpty(bytes);
+                }
+            }
         }
     }
 }
